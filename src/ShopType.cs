@@ -1,0 +1,6 @@
+public enum ShopType
+{
+    SHOP_DIAMOND,
+    SHOP_COIN,
+    SHOP_POWER,
+}

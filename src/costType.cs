@@ -1,0 +1,5 @@
+public enum costType
+{
+    coin,
+    diamond,
+}
