@@ -1,0 +1,10 @@
+public class BattleData : BaseAllSceneSingleton<BattleData>
+{
+    private bool _showHeroButton;
+
+    public bool showHeroButton
+    {
+        get { return _showHeroButton; }
+        set { _showHeroButton = value; }
+    }
+}

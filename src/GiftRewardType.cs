@@ -1,0 +1,7 @@
+/// <summary>
+/// HERO has the number that MissionRewardType gives it.
+/// </summary>
+public enum GiftRewardType
+{
+    HERO = 3,
+}

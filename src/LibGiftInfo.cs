@@ -1,0 +1,5 @@
+using MyJson;
+
+public class LibGiftInfo : BaseInfoLib<SingleGiftInfo>
+{
+}
