@@ -61,9 +61,8 @@ public class SingleMapInfo : BaseSingleInfo
             }
 
         }
-        // Unlike "list" and "giftid", this column is tested with IsNull, so an empty non-null
-        // string reaches Split and fails in int.Parse.
-        if (!data["cardgroup"].IsNull())
+        // Like "list" and "giftid", a null or blank card group leaves the list empty.
+        if (!UtilFunction.IsStringNull(data["cardgroup"].ToString()))
         {
             string[] arrayCard = data["cardgroup"].ToString().Split('|');
             for (int index = 0; index < arrayCard.Length; index++)

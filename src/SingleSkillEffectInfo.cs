@@ -20,9 +20,8 @@ public class SingleSkillEffectInfo : BaseSingleInfo
         _id = data["id"].AsInt();
         _type = (SkillEffectType)data["type"].AsInt();
         _eventType = (ActionEventType)data["actEvent"].AsInt();
-        // The second test checks the id text, not the time text, so a blank time is still read by
-        // AsDouble.
-        if (data["time"].ToString() != "null" && data["id"].ToString() != string.Empty)
+        // A null or blank time is not read by AsDouble.
+        if (data["time"].ToString() != "null" && data["time"].ToString() != string.Empty)
         {
             _time = (float)data["time"].AsDouble();
         }
