@@ -38,7 +38,7 @@ public class LevelTests
         }
         Assert.Equal(new HashSet<string> { "sky", "cave" }, backgrounds);
 
-        // A null boss id stays 1, and a blank card group or gift leaves the list empty.
+        // A null boss id stays 1, a blank card group leaves the list empty, and no gift gives 0.
         SingleMapInfo blank = lib.GetInfoByID(2);
         Assert.Equal(1, blank.m_bossId);
         Assert.Empty(blank.m_cardList);
