@@ -51,10 +51,10 @@ public class SingleMapInfo : BaseSingleInfo
                 _mapList.Add(int.Parse(array[index].Trim())); 
             }
         }
-        string _gift = data["giftid"].ToString();
-        if (!UtilFunction.IsStringNull(_gift))
+        string gift = data["giftid"].ToString();
+        if (!UtilFunction.IsStringNull(gift))
         {
-            string[] arrayGift = _gift.Split('|');
+            string[] arrayGift = gift.Split('|');
             for (int index = 0; index < arrayGift.Length; index++)
             {
                 _giftList.Add(int.Parse(arrayGift[index].Trim()));
