@@ -39,7 +39,7 @@ public class LibShopInfo : BaseInfoLib<SingleShopInfo>
         _diamondInfoList = new List<SingleShopInfo>();
         _coinInfoList = new List<SingleShopInfo>();
         _powerInfoList = new List<SingleShopInfo>();
-        for (int i = _singleInfoList.Count, idx = 0; idx < i; idx++)
+        for (int count = _singleInfoList.Count, idx = 0; idx < count; idx++)
         {
             // Rows of any other shop type go into none of the three lists.
             if (_singleInfoList[idx].m_type == ShopType.SHOP_DIAMOND)
