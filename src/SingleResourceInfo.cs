@@ -48,8 +48,7 @@ public class SingleResourceInfo : BaseSingleInfo
     {
         get
         {
-            string[] vars = _belong.Split(',');
-            return vars;
+            return _belong.Split(',');
         }
     }
 
