@@ -36,10 +36,10 @@ public class SingleMainMissionInfo : BaseSingleInfo
 			string[] tempValueList = tempStr.Split('|');
 			foreach(string tempValueString in tempValueList)
 			{
-				int itmp = int.Parse(tempValueString);
+				int typeNumber = int.Parse(tempValueString);
 				// Numbers outside 1 to 6 keep this DIAMOND default, and so does 5.
 				MissionRewardType tempValue = MissionRewardType.DIAMOND;
-				switch(itmp)
+				switch(typeNumber)
 				{
 				case 1:
 					tempValue = MissionRewardType.MATERIAL;
